@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Globalization;
 using Rendario.Applications.Perseus.Plugin.LA.ViewModels;
 using Rendario.Types;
-using Length = Rendario.Types.Length;
 using System.Windows.Data;
 
 namespace Rendario.Applications.Perseus.Plugin.LA.Views.Converters
@@ -20,21 +19,18 @@ namespace Rendario.Applications.Perseus.Plugin.LA.Views.Converters
 				return string.Empty;
 			}
 
-			if (value is LaFocusStepSize)
+			if (value is LaFocusStepSize focusStepSize)
 			{
-				var focusStepSize = (LaFocusStepSize)value;
-
-				String result = ((UnitBase<LinearUnit, Length>)focusStepSize.Step).ToString("0.####");
+				String result = focusStepSize.Step.ToString("0.####");
 				this.lastUsedUnit = Parse(result).Item2;
 				return result;
 			}
-			else if(value is IEnumerable<LaFocusStepSize>)
+			else if(value is IEnumerable<LaFocusStepSize> focusStepSizes)
             {
 				List<string> collStepSizes = new List<string>();
-				IEnumerable<LaFocusStepSize> lstStepSizes = value as IEnumerable<LaFocusStepSize>;
-				foreach (var focusStepSize in lstStepSizes)
+				foreach (var stepSize in focusStepSizes)
 				{
-					collStepSizes.Add(((UnitBase<LinearUnit, Length>)focusStepSize.Step).ToString("0.####"));
+					collStepSizes.Add(stepSize.Step.ToString("0.####"));
 				}
 				return collStepSizes;
 			}
@@ -45,9 +41,7 @@ namespace Rendario.Applications.Perseus.Plugin.LA.Views.Converters
 		{
 			if (value != null)
 			{
-				string str = (string)value;
-				(Length, LinearUnit) Parsed = Parse(str);
-				return new LaFocusStepSize(Parsed.Item1);
+				return new LaFocusStepSize(Parse((string)value).Item1);
 			}
 			return null;
 		}
