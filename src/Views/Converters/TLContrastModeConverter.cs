@@ -17,9 +17,8 @@ namespace Rendario.Applications.Perseus.Plugin.LA.Views.Converters
         {
             if (value == null)
                 return string.Empty;
-            if (value is Manager.ContrastEnhancementMethod)
+            if (value is ContrastEnhancementMethod mode)
             {
-                var mode = (Manager.ContrastEnhancementMethod)value;
                 switch (mode)
                 {
                     case ContrastEnhancementMethod.Fast:
@@ -38,9 +37,8 @@ namespace Rendario.Applications.Perseus.Plugin.LA.Views.Converters
 
         public object ConvertBack(object value, System.Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
-            if (value is String)
+            if (value is string method)
             {
-                var method = (string)value;
                 if (method.Equals(FastValue))
                     return Manager.ContrastEnhancementMethod.Fast;
                 else if (method.Equals(SlowValue))
